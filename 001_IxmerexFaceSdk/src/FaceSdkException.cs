@@ -18,6 +18,7 @@ namespace Ixmerex.FaceSdk {
     /// </summary>
     public class DescriptorError : Ixmerex.CyrevoCore.AlgorithmError {
         public DescriptorError(string msg, Exception exc) : base(msg, exc) {}
+        public DescriptorError(string msg) : base(msg, null) {}
     }
     public class DetectionError : Ixmerex.CyrevoCore.AlgorithmError {
         public DetectionError(string msg, Exception exc) : base(msg, exc) {}

@@ -14,6 +14,8 @@ public class AlgorithmError : Ixmerex.CyrevoCore.CYREVOError {
 public class InvalidArgument : Ixmerex.CyrevoCore.CYREVOError {
   public InvalidArgument(string msg, System.Exception exc) : base(msg, exc) {
   }
+  public InvalidArgument(string msg) : base(msg, null) {
+  }
 }
 public class FPoint : global::System.IDisposable {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
