@@ -111,6 +111,13 @@ internal class MainPINVOKE {
 
   protected static SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
 
+  /// <summary>
+  /// An explicit static constructor makes the first call of any entry run the type initialiser, and
+  /// with it the callback registration above.
+  /// </summary>
+  static MainPINVOKE() {
+  }
+
   [DllImport("Main", EntryPoint="CSharp_IxmerexfFaceSdk_ArchiveMatchItem_face_id_get")]
   public static extern int ArchiveMatchItem_face_id_get(HandleRef jarg1);
 

@@ -92,6 +92,13 @@ internal class MainPINVOKE {
 
   protected static SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
 
+  /// <summary>
+  /// An explicit static constructor makes the first call of any entry run the type initialiser, and
+  /// with it the callback registration above.
+  /// </summary>
+  static MainPINVOKE() {
+  }
+
   [DllImport("Main", EntryPoint="CSharp_IxmerexfCyrevoCore_FPoint_Add")]
   public static extern IntPtr FPoint_Add(HandleRef jarg1, HandleRef jarg2);
 
