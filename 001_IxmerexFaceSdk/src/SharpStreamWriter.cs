@@ -10,7 +10,7 @@ namespace Ixmerex.FaceSdk {
     public SharpStreamWriter(Stream stream) {
       m_stream = stream;
       if (!m_stream.CanWrite) {
-        throw new DescriptorError("Given input stream does not support reading");
+        throw new DescriptorError("Given output stream does not support writing");
       }
     }
 
