@@ -15,6 +15,7 @@
 #include <stdexcept>
 #include <string>
 #include <type_traits>
+#include <utility>
 #include <vector>
 
 // A C# bool crosses as 4 bytes.
@@ -176,8 +177,8 @@ inline double mean(const Image8U& image, Box b) {
   return sum / ((double)b.w() * b.h()) / 255.0;
 }
 
-// The standard deviation of gray in the box / 128, at most 1.
-inline double contrast(const Image8U& image, Box b) {
+// The mean and the standard deviation of gray in the box (clipped).
+template <class T> std::pair<double, double> gray_stats(const Image<T>& image, Box b) {
   b = clip(image, b);
   double sum = 0, sq = 0, n = (double)b.w() * b.h();
   for (int y = b.y0; y < b.y1; y++)
@@ -187,8 +188,11 @@ inline double contrast(const Image8U& image, Box b) {
       sq += g * g;
     }
   double m = sum / n;
-  return std::min(1.0, std::sqrt(std::max(0.0, sq / n - m * m)) / 128.0);
+  return {m, std::sqrt(std::max(0.0, sq / n - m * m))};
 }
+
+// The standard deviation of gray in the box / 128, at most 1.
+inline double contrast(const Image8U& image, Box b) { return std::min(1.0, gray_stats(image, b).second / 128.0); }
 
 // A K-class result over v: p_i = 1 - |v - (i + 0.5) / K|, normalised; returns the class with the
 // highest p.

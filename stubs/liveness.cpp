@@ -48,16 +48,8 @@ SDK_ENTRY(float, IMultiFrameLivenessDetector_process, (void* p, void* image1, vo
 SDK_ENTRY(float, ILivenessMultimodalDetector_process, (void* p, void* bbox, void*, void*, void* depth_image), {
   deref<LivenessDetector>(p);
   const Image16U& depth = image_with_pixels<uint16_t>(depth_image);
-  Box b = clip(depth, box_of(deref<Rect<float>>(bbox)));
-  double sum = 0, sq = 0, n = (double)b.w() * b.h();
-  for (int y = b.y0; y < b.y1; y++)
-    for (int x = b.x0; x < b.x1; x++) {
-      double d = gray(depth, x, y);
-      sum += d;
-      sq += d * d;
-    }
-  double m = sum / n;
-  return m > 0 ? (float)std::min(1.0, std::sqrt(std::max(0.0, sq / n - m * m)) / m) : 0.0f;
+  std::pair<double, double> stats = gray_stats(depth, box_of(deref<Rect<float>>(bbox)));
+  return stats.first > 0 ? (float)std::min(1.0, stats.second / stats.first) : 0.0f;
 })
 
 // |mean(left half) - mean(right half)| of the clipped box; an odd width's middle column is in both.
