@@ -75,11 +75,6 @@ struct GazeCalibration {
 typedef std::vector<Point<float>> FeaturePoints;
 typedef std::vector<Gaze> Gazes;
 
-int algorithm(int alg, int count) {
-  if (alg < 0 || alg >= count) fail(InvalidArgument, "unknown algorithm type");
-  return alg;
-}
-
 // The face box, clipped to the image.
 Box face(const Image8U& image, void* bbox) { return clip(image, box_of(deref<Rect<int>>(bbox))); }
 

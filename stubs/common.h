@@ -15,7 +15,6 @@
 #include <stdexcept>
 #include <string>
 #include <type_traits>
-#include <utility>
 #include <vector>
 
 // A C# bool crosses as 4 bytes.
@@ -178,7 +177,11 @@ inline double mean(const Image8U& image, Box b) {
 }
 
 // The mean and the standard deviation of gray in the box (clipped).
-template <class T> std::pair<double, double> gray_stats(const Image<T>& image, Box b) {
+struct GrayStats {
+  double mean, deviation;
+};
+
+template <class T> GrayStats gray_stats(const Image<T>& image, Box b) {
   b = clip(image, b);
   double sum = 0, sq = 0, n = (double)b.w() * b.h();
   for (int y = b.y0; y < b.y1; y++)
@@ -192,7 +195,7 @@ template <class T> std::pair<double, double> gray_stats(const Image<T>& image, B
 }
 
 // The standard deviation of gray in the box / 128, at most 1.
-inline double contrast(const Image8U& image, Box b) { return std::min(1.0, gray_stats(image, b).second / 128.0); }
+inline double contrast(const Image8U& image, Box b) { return std::min(1.0, gray_stats(image, b).deviation / 128.0); }
 
 // A K-class result over v: p_i = 1 - |v - (i + 0.5) / K|, normalised; returns the class with the
 // highest p.

@@ -66,10 +66,12 @@ std::vector<ScoredRect<int>> Detector::detect(const Image8U& image, const Rect<u
 typedef std::vector<ScoredRect<int>> Detections;
 VECTOR_OUT_ENTRIES(IntermediateDetectionVector, ScoredRect<int>)
 
-SDK_ENTRY(void*, IDetector_create, (void*, int alg), {
+int detector_type(int alg) {
   if (alg != 0 && alg != 1 && alg != 5) fail(InvalidArgument, "unknown detector type");
-  return new Detector{alg, {}};
-})
+  return alg;
+}
+
+SDK_ENTRY(void*, IDetector_create, (void*, int alg), { return new Detector{detector_type(alg), {}}; })
 SDK_ENTRY(void*, IDetector_clone, (void* p), { return new Detector(deref<Detector>(p)); })
 SDK_ENTRY(void, delete_IDetector, (void* p), { delete static_cast<Detector*>(p); })
 SDK_ENTRY(void, IDetector_clearPrealloc, (void* p), { std::vector<int>().swap(deref<Detector>(p).labels); })
@@ -96,10 +98,7 @@ struct DetectionFilter {
   int alg = 0;
 };
 
-SDK_ENTRY(void*, IDetectionFilter_create, (void*, int alg), {
-  if (alg != 0 && alg != 1) fail(InvalidArgument, "unknown detection filter type");
-  return new DetectionFilter{alg};
-})
+SDK_ENTRY(void*, IDetectionFilter_create, (void*, int alg), { return new DetectionFilter{algorithm(alg, 2)}; })
 SDK_ENTRY(void*, IDetectionFilter_clone, (void* p), { return new DetectionFilter(deref<DetectionFilter>(p)); })
 SDK_ENTRY(void, delete_IDetectionFilter, (void* p), { delete static_cast<DetectionFilter*>(p); })
 SDK_ENTRY(float, IDetectionFilter_classify, (void* p, void* image, void* bbox), {

@@ -54,8 +54,7 @@ struct GlobalTracker {
 std::vector<ScoredRect<int>> GlobalTracker::detect(const Image8U& frame) {
   Detector* detector = custom;
   if (!detector) {
-    if (det_alg != 0 && det_alg != 1 && det_alg != 5) fail(InvalidArgument, "unknown detector type");
-    own.alg = det_alg;
+    own.alg = detector_type(det_alg);
     detector = &own;
   }
   std::vector<ScoredRect<int>> found =
@@ -170,7 +169,7 @@ FIELD(IGlobalTracker_ResetConfig, ResetConfig, custom_algs, BOOL)
 NEW_DELETE(IGlobalTracker_ResetConfig, ResetConfig)
 
 SDK_ENTRY(void*, IGlobalTracker_create, (void*, int alg), {
-  if (alg != 0) fail(InvalidArgument, "unknown tracking type");
+  algorithm(alg, 1);
   return new GlobalTracker();
 })
 SDK_ENTRY(void*, IGlobalTracker_clone, (void* p), {

@@ -11,8 +11,7 @@ struct LivenessDetector {
 // create takes the algorithm enum's values 0 to types - 1; the config changes nothing.
 #define LIVENESS_ENTRIES(Cls, create, types) \
   SDK_ENTRY(void*, Cls##_##create, (void*, int alg), { \
-    if (alg < 0 || alg >= types) fail(InvalidArgument, "unknown " #Cls " type"); \
-    return new LivenessDetector{alg}; \
+    return new LivenessDetector{algorithm(alg, types)}; \
   }) \
   SDK_ENTRY(void*, Cls##_clone, (void* p), { return new LivenessDetector(deref<LivenessDetector>(p)); }) \
   SDK_ENTRY(void, delete_##Cls, (void* p), { delete static_cast<LivenessDetector*>(p); })
@@ -48,8 +47,8 @@ SDK_ENTRY(float, IMultiFrameLivenessDetector_process, (void* p, void* image1, vo
 SDK_ENTRY(float, ILivenessMultimodalDetector_process, (void* p, void* bbox, void*, void*, void* depth_image), {
   deref<LivenessDetector>(p);
   const Image16U& depth = image_with_pixels<uint16_t>(depth_image);
-  std::pair<double, double> stats = gray_stats(depth, box_of(deref<Rect<float>>(bbox)));
-  return stats.first > 0 ? (float)std::min(1.0, stats.second / stats.first) : 0.0f;
+  GrayStats stats = gray_stats(depth, box_of(deref<Rect<float>>(bbox)));
+  return stats.mean > 0 ? (float)std::min(1.0, stats.deviation / stats.mean) : 0.0f;
 })
 
 // |mean(left half) - mean(right half)| of the clipped box; an odd width's middle column is in both.

@@ -9,11 +9,6 @@ constexpr int ALGORITHMS = 5;   // RECOGNITION_ALGO: ALG1 .. ALG5
 constexpr uint32_t VALUES = 64; // an 8 x 8 grid
 const char* const ALGORITHM_NAMES[ALGORITHMS] = {"ALG1", "ALG2", "ALG3", "ALG4", "ALG5"};
 
-int algorithm(int alg) {
-  if (alg < 0 || alg >= ALGORITHMS) fail(InvalidArgument, "unknown recognition algorithm");
-  return alg;
-}
-
 struct Descriptor {
   int alg = 0;
   std::vector<float> values;
@@ -234,7 +229,7 @@ struct Archive {
 
 // ---- IExtractor, IMatcher ----
 
-SDK_ENTRY(void*, IExtractor_create, (void*, int alg), { return new Extractor{algorithm(alg)}; })
+SDK_ENTRY(void*, IExtractor_create, (void*, int alg), { return new Extractor{algorithm(alg, ALGORITHMS)}; })
 SDK_ENTRY(void*, IExtractor_clone, (void* p), { return new Extractor(deref<Extractor>(p)); })
 SDK_ENTRY(void, delete_IExtractor, (void* p), { delete static_cast<Extractor*>(p); })
 SDK_ENTRY(void*, IExtractor_enroll, (void* p, void* image, void* bbox), {
@@ -252,7 +247,7 @@ SDK_ENTRY(void*, IExtractor_enroll, (void* p, void* image, void* bbox), {
   return new Descriptor(std::move(d));
 })
 
-SDK_ENTRY(void*, IMatcher_create, (void*, int alg), { return new Matcher{algorithm(alg)}; })
+SDK_ENTRY(void*, IMatcher_create, (void*, int alg), { return new Matcher{algorithm(alg, ALGORITHMS)}; })
 SDK_ENTRY(void*, IMatcher_clone, (void* p), { return new Matcher(deref<Matcher>(p)); })
 SDK_ENTRY(void, delete_IMatcher, (void* p), { delete static_cast<Matcher*>(p); })
 SDK_ENTRY(float, IMatcher_match, (void* p, void* a, void* b), {
@@ -265,9 +260,9 @@ SDK_ENTRY(void*, new_Descriptor__SWIG_0, (), { return new Descriptor(); })
 SDK_ENTRY(void*, new_Descriptor__SWIG_1, (void* other), { return new Descriptor(deref<Descriptor>(other)); })
 SDK_ENTRY(void, delete_Descriptor, (void* p), { delete static_cast<Descriptor*>(p); })
 SDK_ENTRY(void, Descriptor_Swap, (void* a, void* b), { std::swap(deref<Descriptor>(a), deref<Descriptor>(b)); })
-SDK_ENTRY(char*, Descriptor_get_algorithm_name, (int alg), { return malloc_string(ALGORITHM_NAMES[algorithm(alg)]); })
+SDK_ENTRY(char*, Descriptor_get_algorithm_name, (int alg), { return malloc_string(ALGORITHM_NAMES[algorithm(alg, ALGORITHMS)]); })
 SDK_ENTRY(uint32_t, Descriptor_get_max_serialized_size, (int alg), {
-  algorithm(alg);
+  algorithm(alg, ALGORITHMS);
   return 8 + 4 * VALUES;
 })
 
@@ -289,10 +284,10 @@ SDK_ENTRY(uint32_t, Descriptor_deserialize_from, (void* p, void* buffer, uint32_
   return (uint32_t)in.pos;
 })
 SDK_ENTRY(void*, Descriptor_DeserializeFromImpl__SWIG_1, (int alg, void* span, int size), {
-  return new Descriptor(Input::buffer(span, size, DescriptorError).descriptor(algorithm(alg)));
+  return new Descriptor(Input::buffer(span, size, DescriptorError).descriptor(algorithm(alg, ALGORITHMS)));
 })
 SDK_ENTRY(void*, Descriptor_DeserializeFromImpl__SWIG_0, (int alg, void* reader), {
-  return new Descriptor(Input{DescriptorError, &deref<StreamReader>(reader)}.descriptor(algorithm(alg)));
+  return new Descriptor(Input{DescriptorError, &deref<StreamReader>(reader)}.descriptor(algorithm(alg, ALGORITHMS)));
 })
 
 // ---- the stream directors ----
@@ -344,7 +339,7 @@ SDK_ENTRY(BOOL, Equals__SWIG_1, (void* a, void* b), {
 
 // ---- IDatabase ----
 
-SDK_ENTRY(void*, IDatabase_create, (void*, int alg), { return new Database{algorithm(alg), {}}; })
+SDK_ENTRY(void*, IDatabase_create, (void*, int alg), { return new Database{algorithm(alg, ALGORITHMS), {}}; })
 SDK_ENTRY(void, delete_IDatabase, (void* p), { delete static_cast<Database*>(p); })
 SDK_ENTRY(void, IDatabase_add, (void* p, int person, int photo, void* desc), { deref<Database>(p).add(person, photo, deref<Descriptor>(desc)); })
 SDK_ENTRY(void, IDatabase_set, (void* p, int person, int photo, void* desc), {
@@ -406,7 +401,7 @@ SDK_ENTRY(void, IDatabase_DeserializeFromImpl__SWIG_1, (void* p, void* span, int
 
 // ---- IArchive ----
 
-SDK_ENTRY(void*, IArchive_create, (void*, int alg), { return new Archive{algorithm(alg), {}}; })
+SDK_ENTRY(void*, IArchive_create, (void*, int alg), { return new Archive{algorithm(alg, ALGORITHMS), {}}; })
 SDK_ENTRY(void, delete_IArchive, (void* p), { delete static_cast<Archive*>(p); })
 SDK_ENTRY(void, IArchive_add, (void* p, uint64_t timestamp, int group, int face, void* desc), {
   Archive& archive = deref<Archive>(p);

@@ -100,7 +100,7 @@ VECTOR_IN_ENTRIES(IntermediateTrackPositionVector, Rect<int>)
 VECTOR_OUT_ENTRIES(IntermediateDetectionCroppedFrameVector, CroppedFrame)
 
 SDK_ENTRY(void*, ITracker_create, (void*, int alg), {
-  if (alg != 0) fail(InvalidArgument, "unknown tracker type");
+  algorithm(alg, 1);
   return new Tracker();
 })
 SDK_ENTRY(void*, ITracker_clone, (void* p), { return new Tracker(deref<Tracker>(p)); })
