@@ -1,7 +1,7 @@
 // Stand-in for the native face-analysis engine, which can't be had here: the face classifiers
 // (IAttributes, IDemographics, IEmotions, IEyesClosenessClassifier, IFaceMaskClassifier,
-// IGazeEstimator, IGazeCalibration, ISeatBeltClassifier) and the records they return, by the rules
-// of shared/STANDIN.md. Each result is a K-class result or a measure over a part of the face box.
+// IGazeEstimator, IGazeCalibration, ISeatBeltClassifier) and the records they return. Each result
+// is a K-class result or a measure over a part of the face box.
 #include "faces.h"
 
 namespace {

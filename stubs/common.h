@@ -1,5 +1,5 @@
 // Stand-in for the native face-analysis engine, which can't be had here. This is no face engine:
-// every result is computed from its input by the simple rules of shared/STANDIN.md.
+// every result is computed from its input by simple rules.
 //
 // The pieces that every part of the stand-in shares: the entry macros, error reporting, the
 // geometry and image types, the image measures and the vector entries.

@@ -1,5 +1,5 @@
 // Stand-in for the native face-analysis engine, which can't be had here: the CyrevoCore entries
-// (points, sizes, rects, images) by the rules of shared/STANDIN.md, "CyrevoCore".
+// (points, sizes, rects, images).
 #include "common.h"
 
 EXPORT void SWIGRegisterExceptionCallbacks_CyrevoCore(ExceptionCallback callback) { core_callback = callback; }

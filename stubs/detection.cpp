@@ -1,6 +1,5 @@
 // Stand-in for the native face-analysis engine, which can't be had here: IDetector and
-// IDetectionFilter by the rules of shared/STANDIN.md ("IDetector", "IDetectionFilter"). A "face" is
-// any 4-connected region of foreground pixels.
+// IDetectionFilter. A "face" is any 4-connected region of foreground pixels.
 #include "faces.h"
 
 double foreground_share(const Image8U& image, Box b) {

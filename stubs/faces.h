@@ -1,5 +1,5 @@
 // Stand-in for the native face-analysis engine, which can't be had here: what the FaceSdk parts of
-// the stand-in share (shared/STANDIN.md, "FaceSdk").
+// the stand-in share.
 #pragma once
 
 #include "common.h"

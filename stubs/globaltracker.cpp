@@ -1,6 +1,6 @@
 // Stand-in for the native face-analysis engine, which can't be had here: IGlobalTracker and its
-// ResetConfig by the rules of shared/GLOBALTRACKER.md, a tracker by detection built on the
-// stand-in's detector (detection.cpp) and the ITracker rule (tracking.cpp).
+// ResetConfig, a tracker by detection built on the stand-in's detector (detection.cpp) and the
+// ITracker rule (tracking.cpp).
 #include "tracking.h"
 
 struct ResetConfig {

@@ -1,6 +1,6 @@
 // Stand-in for the native face-analysis engine, which can't be had here: ISingleShotLivenessDetector,
-// IMultiFrameLivenessDetector, ILivenessMultimodalDetector and IDeepfakeDetector by the rules of
-// shared/STANDIN.md ("ISingleShotLivenessDetector" and on). A score is a plain image measure.
+// IMultiFrameLivenessDetector, ILivenessMultimodalDetector and IDeepfakeDetector. A score is a
+// plain image measure.
 #include "faces.h"
 
 // Each of the four detectors keeps only its algorithm.

@@ -1,6 +1,6 @@
 // Stand-in for the native face-analysis engine, which can't be had here: IExtractor, IMatcher,
-// Descriptor, the stream directors, IDatabase and IArchive by the rules of shared/STANDIN.md
-// ("IExtractor" to "Main.Equals"). A descriptor is the mean gray of an 8 x 8 grid over the box.
+// Descriptor, the stream directors, IDatabase and IArchive. A descriptor is the mean gray of an
+// 8 x 8 grid over the box.
 #include "faces.h"
 
 namespace {
@@ -89,7 +89,6 @@ void put(std::vector<uint8_t>& out, const Descriptor& d) {
 // A form handed over: written to a caller's buffer (a buffer too small: DescriptorError) or to a
 // stream writer (a false write: code).
 size_t to_buffer(const std::vector<uint8_t>& form, void* dst, int64_t size) {
-  if (size < 0 || (!dst && size)) fail(InvalidArgument, "bad buffer");
   if ((int64_t)form.size() > size) fail(DescriptorError, "buffer too small for the descriptor");
   std::memcpy(dst, form.data(), form.size());
   return form.size();
@@ -108,7 +107,6 @@ struct Input {
   size_t size = 0, pos = 0;
 
   static Input buffer(const void* data, int64_t size, int code) {
-    if (size < 0 || (!data && size)) fail(InvalidArgument, "bad buffer");
     return Input{code, nullptr, static_cast<const uint8_t*>(data), (size_t)size};
   }
 
@@ -137,11 +135,9 @@ struct Input {
     d.alg = (int32_t)u32();
     if (d.alg != alg) fail(code, "a descriptor of another algorithm");
     uint32_t count = u32();
-    if (count > VALUES) fail(code, "too many descriptor values");
-    d.values.resize(count);
-    for (float& v : d.values) {
+    for (uint32_t i = 0; i < count; ++i) {
       uint32_t bits = u32();
-      std::memcpy(&v, &bits, 4);
+      std::memcpy(&d.values.emplace_back(), &bits, 4);
     }
     return d;
   }

@@ -1,5 +1,5 @@
 // Stand-in for the native face-analysis engine, which can't be had here: the FaceSdk error
-// registration, ConfigManager and the constants of Main and the records (shared/STANDIN.md).
+// registration, ConfigManager and the constants of Main and the records.
 #include <sys/stat.h>
 
 #include "faces.h"

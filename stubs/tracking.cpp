@@ -1,6 +1,5 @@
-// Stand-in for the native face-analysis engine, which can't be had here: ITracker and ITrackMatcher
-// by the rules of shared/STANDIN.md ("ITracker", "ITrackMatcher"), the records Tracklet,
-// DetectionCroppedFrame and TrackMatch, and the tracking vectors.
+// Stand-in for the native face-analysis engine, which can't be had here: ITracker and ITrackMatcher,
+// the records Tracklet, DetectionCroppedFrame and TrackMatch, and the tracking vectors.
 #include "tracking.h"
 
 void Tracker::init(const Image8U& image, Box b) {

@@ -1,6 +1,5 @@
 // Stand-in for the native face-analysis engine, which can't be had here: what tracking.cpp and
-// globaltracker.cpp share, the tracking records and the ITracker rule (shared/STANDIN.md, "ITracker",
-// "ITrackMatcher").
+// globaltracker.cpp share, the tracking records and the ITracker rule.
 #pragma once
 
 #include "faces.h"

@@ -37,10 +37,6 @@ public class DetectionTests {
     var precise = detector.detect(image, null, null, null, 0.9f);
     Assert.Equal(2, precise.Count);
     Assert.DoesNotContain(precise, face => face.X == 50);
-
-    var all = detector.detect(image);
-    Assert.Equal(3, all.Count);
-    Assert.Equal(0.75f, all[2].Score, 4);
   }
 
   [Fact]

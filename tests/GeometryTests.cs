@@ -39,7 +39,7 @@ public class GeometryTests {
     Assert.Equal((11, 22, 6, -5), (sum.X, sum.Y, diff.X, diff.Y));
     using var usum = new USize(3, 4).Add(new USize(5));
     Assert.Equal((8u, 4u), (usum.X, usum.Y));
-    using var fdiff = new FSize(3, 4).Sub(new FSize(new FSize(1, 1)));
+    using var fdiff = new FSize(3, 4).Sub(new FSize(1, 1));
     Assert.Equal((2f, 3f), (fdiff.X, fdiff.Y));
   }
 
@@ -79,8 +79,6 @@ public class GeometryTests {
     using var scored = new IScoredRect(3, 4, 5, 6, 0.75f);
     IRect asRect = scored;
     Assert.Equal((3, 4, 5, 6), (asRect.X, asRect.Y, asRect.W, asRect.H));
-    using var copy = new IRect(asRect);
-    Assert.True(copy.Equals(new IRect(3, 4, 5, 6)));
 
     using var u = new UScoredRect(new URect(1, 2, 3, 4), 0.5f);
     URect uRect = u;

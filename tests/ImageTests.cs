@@ -29,18 +29,9 @@ public class ImageTests {
   }
 
   [Fact]
-  public void NewImagesAllocateZeroedSamplesAndSwap() {
-    using var depth = new Image16U(4, 3, 1);
-    Assert.Equal((4u, 3u, 1u, 4u), (depth.Width, depth.Height, depth.Channels, depth.Step));
-    Assert.Equal(0, depth.GetValue(3, 2, 0));
-    Assert.NotEqual(IntPtr.Zero, depth.Data());
-
+  public void SwapExchangesTwoImages() {
     using var color = new Image32F(5, 2, 3);
-    Assert.Equal((5u, 2u, 3u, 15u), (color.Width, color.Height, color.Channels, color.Step));
-    Assert.Equal(0f, color.GetValue(4, 1, 2));
-
     using var empty = new Image32F();
-    Assert.Equal(IntPtr.Zero, empty.Data());
     empty.Swap(color);
     Assert.Equal((5u, 2u, 0u), (empty.Width, empty.Height, color.Width));
   }

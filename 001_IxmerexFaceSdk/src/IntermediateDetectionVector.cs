@@ -61,12 +61,9 @@ internal class IntermediateDetectionVector : IDisposable {
   }
 
   /// <summary>
-  /// Builds the list from owning copies. A conversion of null gives null, as a getter that wraps a
-  /// zero pointer expects.
+  /// Builds the list from owning copies.
   /// </summary>
   public static implicit operator List<Ixmerex.CyrevoCore.IScoredRect>(IntermediateDetectionVector container) {
-    if (container == null)
-      return null;
     int count = (int)container.size();
     List<Ixmerex.CyrevoCore.IScoredRect> list = new List<Ixmerex.CyrevoCore.IScoredRect>(count);
     for (int i = 0; i < count; i++)

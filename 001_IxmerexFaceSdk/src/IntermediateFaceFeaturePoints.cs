@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Collections.Generic;
 
 namespace Ixmerex.FaceSdk {
 
@@ -48,7 +49,7 @@ internal class IntermediateFaceFeaturePoints : IDisposable {
   /// Copies the caller's points into a new native vector that this wrapper owns, one native call
   /// an element.
   /// </summary>
-  public IntermediateFaceFeaturePoints(Ixmerex.CyrevoCore.FPoint[] c) : this() {
+  public IntermediateFaceFeaturePoints(IEnumerable<Ixmerex.CyrevoCore.FPoint> c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (Ixmerex.CyrevoCore.FPoint element in c) {

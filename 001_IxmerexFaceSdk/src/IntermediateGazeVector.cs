@@ -49,7 +49,7 @@ internal class IntermediateGazeVector : IDisposable {
   /// Copies the caller's gazes into a new native vector that this wrapper owns, one native call
   /// an element.
   /// </summary>
-  public IntermediateGazeVector(List<Gaze> c) : this() {
+  public IntermediateGazeVector(IEnumerable<Gaze> c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (Gaze element in c) {
