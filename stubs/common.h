@@ -167,15 +167,6 @@ template <class T> double gray(const Image<T>& image, int x, int y) {
   return sum / image.Channels;
 }
 
-// The mean gray of the box / 255, from 0 to 1.
-inline double mean(const Image8U& image, Box b) {
-  b = clip(image, b);
-  double sum = 0;
-  for (int y = b.y0; y < b.y1; y++)
-    for (int x = b.x0; x < b.x1; x++) sum += gray(image, x, y);
-  return sum / ((double)b.w() * b.h()) / 255.0;
-}
-
 // The mean and the standard deviation of gray in the box (clipped).
 struct GrayStats {
   double mean, deviation;
@@ -193,6 +184,9 @@ template <class T> GrayStats gray_stats(const Image<T>& image, Box b) {
   double m = sum / n;
   return {m, std::sqrt(std::max(0.0, sq / n - m * m))};
 }
+
+// The mean gray of the box / 255, from 0 to 1.
+inline double mean(const Image8U& image, Box b) { return gray_stats(image, b).mean / 255.0; }
 
 // The standard deviation of gray in the box / 128, at most 1.
 inline double contrast(const Image8U& image, Box b) { return std::min(1.0, gray_stats(image, b).deviation / 128.0); }
@@ -220,7 +214,8 @@ inline char* malloc_string(const std::string& s) {
 
 // ---- vectors (FaceSdk Intermediate*) ----
 
-template <class T> T& item(std::vector<T>& v, int index) {
+// The element at index of a vector or array, else InvalidArgument.
+template <class C> auto& item(C& v, int index) {
   if (index < 0 || (size_t)index >= v.size()) fail(InvalidArgument, "index out of range");
   return v[index];
 }
@@ -233,10 +228,7 @@ template <class T> void check_range(const std::vector<T>& v, int index, int coun
 #define PROBS_ARRAY_ENTRIES(Name, A) \
   SDK_ENTRY(void, delete_##Name, (void* p), { delete static_cast<A*>(p); }) \
   SDK_ENTRY(uint32_t, Name##_size, (void* p), { return (uint32_t)deref<A>(p).size(); }) \
-  SDK_ENTRY(float, Name##_getitem, (void* p, int i), { \
-    if (i < 0 || (size_t)i >= deref<A>(p).size()) fail(InvalidArgument, "index out of range"); \
-    return deref<A>(p)[i]; \
-  })
+  SDK_ENTRY(float, Name##_getitem, (void* p, int i), { return item(deref<A>(p), i); })
 
 // The entries of a vector that the C# side only builds, or only reads.
 #define VECTOR_IN_ENTRIES(Name, T) \

@@ -133,7 +133,7 @@ struct Input {
   Descriptor descriptor(int alg) {
     Descriptor d;
     d.alg = (int32_t)u32();
-    if (d.alg != alg) fail(code, "a descriptor of another algorithm");
+    of(d, alg, code);
     uint32_t count = u32();
     for (uint32_t i = 0; i < count; ++i) {
       uint32_t bits = u32();
