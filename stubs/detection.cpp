@@ -21,7 +21,7 @@ std::vector<ScoredRect<int>> Detector::detect(const Image8U& image, const Rect<u
                                               const Point<uint32_t>* max_size, float precision_level, float quality_bias) {
   if (image.Width == 0 || image.Height == 0 || image.Channels == 0) fail(DetectionError, "image has no pixels");
   Box area{0, 0, (int)image.Width, (int)image.Height};
-  if (roi && roi->W && roi->H) area = clip(image, box_of(*roi), DetectionError);
+  if (roi && roi->W && roi->H) area = clip(image, box_of(*roi));
   const int width = image.Width;
   labels.assign((size_t)image.Width * image.Height, 0);
   std::vector<ScoredRect<int>> found;

@@ -29,6 +29,7 @@ public class DetectionTests {
 
     var inRoi = detector.detect(image, new URect(0, 0, 15, 15));
     Assert.Equal(2, Assert.Single(inRoi).X);
+    Assert.Throws<InvalidArgument>(() => detector.detect(image, new URect(100, 100, 5, 5)));
     var notSmall = detector.detect(image, null, new USize(10, 10));
     Assert.Equal(2, notSmall.Count);
     Assert.DoesNotContain(notSmall, face => face.X == 2);
