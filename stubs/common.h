@@ -20,7 +20,7 @@
 // A C# bool crosses as 4 bytes.
 typedef uint32_t BOOL;
 
-// The values of ExceptionType (001_IxmerexFaceSdk/src/ExceptionType.cs).
+// The values of ExceptionType (Ixmerex.FaceSdk/src/ExceptionType.cs).
 enum Code {
   UnknownError, BadAlloc, RuntimeError, CYREVOError, AlgorithmError, InvalidArgument, ArchiveError,
   AttributesError, ConfigError, DatabaseError, DemographicsError, DescriptorError, DetectionError,
