@@ -75,8 +75,8 @@ public class FaceMaskEstimation : IDisposable {
   /// array.
   /// </summary>
   public float[] probs { get {
-      IntPtr tmp = MainPINVOKE.FaceMaskEstimation_probs_get(swigCPtr);
-      IntermediateFaceMaskEstimationProbsArray ret = (tmp == IntPtr.Zero) ? null : new IntermediateFaceMaskEstimationProbsArray(tmp, false);
+      IntPtr cPtr = MainPINVOKE.FaceMaskEstimation_probs_get(swigCPtr);
+      IntermediateFaceMaskEstimationProbsArray ret = (cPtr == IntPtr.Zero) ? null : new IntermediateFaceMaskEstimationProbsArray(cPtr, false);
       if (MainPINVOKE.SWIGPendingException.Pending) throw MainPINVOKE.SWIGPendingException.Retrieve();
       return (float[])ret;
     } 

@@ -52,8 +52,8 @@ public class IDatabase : IDisposable {
   /// within the call. The stream itself is not closed here.
   /// </summary>
   public void DeserializeFrom(System.IO.Stream stream) {
-    using (var sharp = new SharpStreamReader(stream)) {
-      DeserializeFromImpl(sharp);
+    using (var adapter = new SharpStreamReader(stream)) {
+      DeserializeFromImpl(adapter);
     }
   }
 
@@ -64,8 +64,7 @@ public class IDatabase : IDisposable {
   /// </summary>
   public unsafe void DeserializeFrom(System.ReadOnlySpan<byte> span) {
     fixed(byte* ptr= &span.GetPinnableReference()) {
-      var intPtr = new System.IntPtr(ptr);
-      DeserializeFromImpl(intPtr, span.Length);
+      DeserializeFromImpl(new System.IntPtr(ptr), span.Length);
     }
   }
 
@@ -73,8 +72,8 @@ public class IDatabase : IDisposable {
   /// The writer adapter lives only for this call, and the stream stays open afterwards.
   /// </summary>
   public void SerializeTo(System.IO.Stream stream) {
-    using (var sharp= new SharpStreamWriter(stream)) {
-      SerializeToImpl(sharp);
+    using (var adapter= new SharpStreamWriter(stream)) {
+      SerializeToImpl(adapter);
     }
   }
 

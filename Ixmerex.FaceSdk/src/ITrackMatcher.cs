@@ -74,9 +74,9 @@ public class ITrackMatcher : IDisposable {
     {
         // Both temporary native vectors are disposed after matching, even when match throws, so
         // the returned list must not reference them.
-        using (var set1PositionVector = new IntermediateTrackPositionVector((IEnumerable<IRect>)set1))
+        using (var set1PositionVector = new IntermediateTrackPositionVector(set1))
         {
-            using (var set2PositionVector = new IntermediateTrackPositionVector((IEnumerable<IRect>)set2))
+            using (var set2PositionVector = new IntermediateTrackPositionVector(set2))
             {
                 return match(set1PositionVector, set2PositionVector, minimal_iou);
             }
