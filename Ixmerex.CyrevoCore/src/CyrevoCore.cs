@@ -409,10 +409,10 @@ public class FScoredRect : Ixmerex.CyrevoCore.FRect {
   }
 
   /// <summary>
-  /// The "new" modifier hides FRect.swigRelease. A static call through the base type would return
-  /// the upcast handle instead of this derived one.
+  /// A static call through the base type, FRect.swigRelease, would return the upcast handle instead
+  /// of this derived one.
   /// </summary>
-  internal static new global::System.Runtime.InteropServices.HandleRef swigRelease(
+  internal static global::System.Runtime.InteropServices.HandleRef swigRelease(
       Ixmerex.CyrevoCore.FScoredRect obj) {
     if (obj != null) {
       if (!obj.swigCMemOwn) throw new global::System.ApplicationException(
