@@ -179,8 +179,7 @@ SDK_ENTRY(void*, IGlobalTracker_clone, (void* p), {
 })
 SDK_ENTRY(void, delete_IGlobalTracker, (void* p), { delete static_cast<GlobalTracker*>(p); })
 SDK_ENTRY(void, IGlobalTracker_process, (void* p, void* frame, int64_t timestamp), {
-  GlobalTracker& tracker = deref<GlobalTracker>(p);
-  tracker.process(image_with_pixels<uint8_t>(frame), timestamp);
+  deref<GlobalTracker>(p).process(image_with_pixels<uint8_t>(frame), timestamp);
 })
 SDK_ENTRY(void*, IGlobalTracker_getTracklets, (void* p), {
   std::vector<Tracklet>* tracklets = new std::vector<Tracklet>();

@@ -23,7 +23,7 @@ struct Matcher {
 };
 
 // A descriptor of alg, else code.
-const Descriptor& of(const Descriptor& d, int alg, int code) {
+const Descriptor& of_algorithm(const Descriptor& d, int alg, int code) {
   if (d.alg != alg) fail(code, "a descriptor of another algorithm");
   return d;
 }
@@ -133,7 +133,7 @@ struct Input {
   Descriptor descriptor(int alg) {
     Descriptor d;
     d.alg = (int32_t)u32();
-    of(d, alg, code);
+    of_algorithm(d, alg, code);
     uint32_t count = u32();
     for (uint32_t i = 0; i < count; ++i) {
       uint32_t bits = u32();
@@ -183,12 +183,12 @@ struct Database {
     return nullptr;
   }
   void add(int person, int photo, const Descriptor& d) {
-    of(d, alg, DatabaseError);
+    of_algorithm(d, alg, DatabaseError);
     if (find(person, photo)) fail(DatabaseError, "the database already holds this person and photo");
     entries.push_back(Entry{person, photo, d});
   }
   std::vector<DatabaseMatchItem> scores(const Descriptor& d) const {
-    of(d, alg, DatabaseError);
+    of_algorithm(d, alg, DatabaseError);
     std::vector<DatabaseMatchItem> items;
     for (const Entry& e : entries) items.push_back(DatabaseMatchItem{e.person, e.photo, similarity(d, e.desc, alg, DatabaseError)});
     return items;
@@ -341,7 +341,7 @@ SDK_ENTRY(void, IDatabase_add, (void* p, int person, int photo, void* desc), { d
 SDK_ENTRY(void, IDatabase_set, (void* p, int person, int photo, void* desc), {
   Database& db = deref<Database>(p);
   if (Database::Entry* e = db.find(person, photo))
-    e->desc = of(deref<Descriptor>(desc), db.alg, DatabaseError);
+    e->desc = of_algorithm(deref<Descriptor>(desc), db.alg, DatabaseError);
   else
     db.add(person, photo, deref<Descriptor>(desc));
 })
@@ -401,7 +401,7 @@ SDK_ENTRY(void*, IArchive_create, (void*, int alg), { return new Archive{algorit
 SDK_ENTRY(void, delete_IArchive, (void* p), { delete static_cast<Archive*>(p); })
 SDK_ENTRY(void, IArchive_add, (void* p, uint64_t timestamp, int group, int face, void* desc), {
   Archive& archive = deref<Archive>(p);
-  archive.entries.push_back(Archive::Entry{timestamp, group, face, of(deref<Descriptor>(desc), archive.alg, ArchiveError)});
+  archive.entries.push_back(Archive::Entry{timestamp, group, face, of_algorithm(deref<Descriptor>(desc), archive.alg, ArchiveError)});
 })
 SDK_ENTRY(uint32_t, IArchive_size, (void* p), { return (uint32_t)deref<Archive>(p).entries.size(); })
 SDK_ENTRY(BOOL, IArchive_empty, (void* p), { return deref<Archive>(p).entries.empty(); })
@@ -414,7 +414,7 @@ SDK_ENTRY(void, IArchive_erase, (void* p, uint64_t timestamp), {
 })
 SDK_ENTRY(void*, IArchive_search, (void* p, uint64_t begin, uint64_t end, int group, void* desc, uint32_t top_k, float), {
   const Archive& archive = deref<Archive>(p);
-  const Descriptor& d = of(deref<Descriptor>(desc), archive.alg, ArchiveError);
+  const Descriptor& d = of_algorithm(deref<Descriptor>(desc), archive.alg, ArchiveError);
   std::vector<ArchiveMatchItem> items;
   for (const Archive::Entry& e : archive.entries)
     if (begin <= e.timestamp && e.timestamp <= end && e.group == group)

@@ -108,8 +108,7 @@ SDK_ENTRY(void, ITracker_init, (void* p, void* image, void* bbox), {
   deref<Tracker>(p).init(image_with_pixels<uint8_t>(image), box_of(deref<Rect<int>>(bbox)));
 })
 SDK_ENTRY(void*, ITracker_track, (void* p, void* image), {
-  Tracker& tracker = deref<Tracker>(p);
-  return new ScoredRect<int>(tracker.track(image_with_pixels<uint8_t>(image)));
+  return new ScoredRect<int>(deref<Tracker>(p).track(image_with_pixels<uint8_t>(image)));
 })
 SDK_ENTRY(void, ITracker_setRelativeWindowSize__SWIG_0, (void* p, float size), {
   Tracker& t = deref<Tracker>(p);
